@@ -111,14 +111,14 @@ namespace App.Selection
                 if (argument != null && argument != StringTable.GetString5())
                 {
                     int index = int.Parse(argument);
-                    if (Form1.g_pContIf[index].GetFavorite == 0)
+                    if (Form1.g_pContIf[index].get_GetFavorite() == 0)
                     {
-                        Form1.g_pContIf[index].SetFavorite = 1;
+                        Form1.g_pContIf[index].set_SetFavorite(1);
                         favoriteReply += StringTable.GetString625();
                     }
                     else
                     {
-                        Form1.g_pContIf[index].SetFavorite = 0;
+                        Form1.g_pContIf[index].set_SetFavorite(0);
                         favoriteReply += StringTable.GetString626();
                     }
                     this.MainForm.CONTENTSLIST_Save2(this.MainForm.SCCMN_GetMacAdr());
