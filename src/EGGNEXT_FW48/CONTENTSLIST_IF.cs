@@ -618,14 +618,13 @@ namespace EGGNEXT_FW48
 
             for (iUnused = 0; iUnused < EXEFILE_MAX_COUNT; iUnused++)
             {
-                // Only the first byte of each 4-byte slot is read here.
                 int d311 = buf[iBflCnt++];
-                iBflCnt++;
-                iBflCnt++;
-                iBflCnt++;
-                // Builds each launch number from one byte and skips the next three in its 4-byte
-                // slot. getbyte writes the value as four little-endian bytes.
-                bExeType[iUnused] = d311 + (d311 << 24) + (d311 << 16) + (d311 << 8);
+                int d312 = buf[iBflCnt++];
+                int d313 = buf[iBflCnt++];
+                int d314 = buf[iBflCnt++];
+                // Builds each launch number from its 4-byte slot, the four little-endian bytes
+                // that getbyte writes.
+                bExeType[iUnused] = d311 + (d312 << 8) + (d313 << 16) + (d314 << 24);
             }
 
             for (iUnused = 0; iUnused < STATUS_MAX_COUNT; iUnused++)
