@@ -3,7 +3,6 @@
 // address as text; it renders no page. PostFromPage is what a page script would post.
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Web.WebView2.Core;
@@ -60,7 +59,6 @@ namespace Microsoft.Web.WebView2.Core
         {
             Source = uri;
             view.Text = uri;
-            view.Invalidate();
             NavigationCompleted?.Invoke(this, new CoreWebView2NavigationCompletedEventArgs());
         }
     }
@@ -102,10 +100,17 @@ namespace Microsoft.Web.WebView2.WinForms
             CoreWebView2?.GoBack();
         }
 
-        protected override void OnPaint(PaintEventArgs e)
+        private readonly Label address = new Label { Dock = DockStyle.Fill };
+
+        public WebView2()
         {
-            base.OnPaint(e);
-            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor);
+            Controls.Add(address);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            address.Text = Text;
         }
     }
 }
