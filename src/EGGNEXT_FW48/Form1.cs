@@ -105,7 +105,6 @@ namespace EGGNEXT_FW48
         private int userPayment = 1;
 
         // ItemSelectionForm: the slot paths offered for a per-title action, null while it lists accounts
-        private ItemSelectionForm form2;
         private List<string> choiceItems;
         private List<string> choicePaths;
 
@@ -398,13 +397,14 @@ namespace EGGNEXT_FW48
 
         private void ShowChoice(IEnumerable<string> items)
         {
-            form2 = new ItemSelectionForm();
-            foreach (string item in items)
+            using (ItemSelectionForm form2 = new ItemSelectionForm())
             {
-                form2.SetCurrentItem(item);
+                foreach (string item in items)
+                {
+                    form2.SetCurrentItem(item);
+                }
+                form2.ShowDialog();
             }
-            form2.ShowDialog();
-            form2.Dispose();
         }
 
         // The item chosen in ItemSelectionForm: a slot of a per-title action, or an account.
