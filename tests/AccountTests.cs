@@ -137,6 +137,7 @@ namespace Tests
             Assert.Single(dialogs);
             Assert.Equal("ItemSelectionForm", dialogs[0].GetType().Name);
             Assert.Equal(new[] { "Setup", "Start A" }, offered);
+            Assert.True(f.Enabled);
         }
 
         [Fact]

@@ -405,6 +405,8 @@ namespace EGGNEXT_FW48
                 }
                 form2.ShowDialog();
             }
+            // Mono's ShowDialog leaves this window disabled when the dialog hides itself.
+            Enabled = true;
         }
 
         // The item chosen in ItemSelectionForm: a slot of a per-title action, or an account.
