@@ -80,6 +80,10 @@ namespace Tests
             Assert.True(f.setBtn.Visible);
             Assert.True(f.isLogined);
             Assert.StartsWith("True", File.ReadAllText(Path.Combine(Dir, "login.txt")));
+            Form_img_bar bar = Application.OpenForms.OfType<Form_img_bar>().Single();
+            Assert.True(bar.Visible);
+            bar.Close();
+            Assert.False(bar.Visible);
 
             using (HttpListener server = Serve("HEADER00Web Name,user1,120,7,0$", "HEADER00" + records + "$"))
             {
@@ -88,6 +92,9 @@ namespace Tests
             }
             Assert.False(f.RankIcon.Visible);
             Assert.Equal("#8", f.pointLbl.Text);
+            Assert.True(Application.OpenForms.OfType<Form_img_bar>().Single().Visible);
+            Pump(() => bar.Controls.OfType<Button>().Single().Enabled);
+            bar.Dispose();
         }
 
         [Fact]

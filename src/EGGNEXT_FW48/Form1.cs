@@ -129,6 +129,8 @@ namespace EGGNEXT_FW48
             sortFilterController = new SortFilterController(this);
             webMessageHandler = new WebMessageHandler(this);
             imgBar = new Form_img_bar(this);
+            // Its close box only hides it, so the next user_dataget shows it again and nothing touches a disposed window.
+            imgBar.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; imgBar.Hide(); } };
 
             _clickTimer = new System.Windows.Forms.Timer(components);
             _clickTimer.Interval = SystemInformation.DoubleClickTime;
@@ -481,6 +483,7 @@ namespace EGGNEXT_FW48
                 }
                 SetRegData();
                 navigationController.LoadPickLists();
+                imgBar.Show();
                 imgBar.startDownload_image(g_Immutable_Reg_Data);
             }
             catch (Exception)
