@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using EGGNEXT_FW48;
 using Resources;
 using Xunit;
@@ -87,6 +88,13 @@ namespace Tests
             Assert.Equal("#37", Form1.g_Immutable_Reg_Data[1][7]);
             Assert.Equal("#164", Form1.g_Immutable_Reg_Data[0][7]);
             Assert.Equal("P2+on", f.webView22.CoreWebView2.MessageToPage);
+            Assert.Equal(1, f.wait_hide);
+
+            // The information box alone: the wait indicator is hidden after it too.
+            Mark(617, "INF");
+            List<Form> boxes = Answer(box => box.Close());
+            f.webView22.CoreWebView2.PostFromPage("INFBUY");
+            Assert.Single(boxes);
             Assert.Equal(1, f.wait_hide);
 
             byte[] saved = File.ReadAllBytes("contents_" + f.SCCMN_GetMacAdr() + ".dat");

@@ -441,7 +441,7 @@ namespace EGGNEXT_FW48
         // Posts the form like NavigationController's calls and splits the reply like FetchBootIds.
         private string[] PostForm(string key, NameValueCollection form)
         {
-            WebClient client = new WebClient();
+            using WebClient client = new WebClient();
             client.Headers.Add(StringTable.GetString42(), StringTable.GetString43());
             byte[] response = client.UploadValues(StringTable.GetString45() + g_HOST_API + ENV_Get(key), form);
             client.Dispose();

@@ -32,8 +32,8 @@ namespace App.Selection
         /// <param name="exit_flag"> ユーザーが×ボタンを押した場合に閉じるか。デフォルトでは閉じない </param>
         public void RunLogin(bool exit_flag = false)
         {
-            // Any exception ends the whole flow quietly, leaving isLogined and the globals as they
-            // were at that point.
+            // Any exception ends the whole flow with its message shown, leaving isLogined and the
+            // globals as they were at that point.
             try
             {
                 // Forcing false makes the dialog open at least once, even if a session was already
@@ -94,8 +94,9 @@ namespace App.Selection
 
                 this.MainForm.userselected_login(LoginForm.IdTextBox, LoginForm.PwTextBox);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -173,7 +174,9 @@ namespace App.Selection
             this.MainForm.RankIcon.Visible = true;
 
             // Only ranks 1 to 4 have an icon. Any other value hides the icon and shows the point
-            // suffix without a number.
+            // suffix without a number. The icon of an earlier login is released first.
+            this.MainForm.RankIcon.Image?.Dispose();
+            this.MainForm.RankIcon.Image = null;
             switch (EGGNEXT_FW48.Form1.g_Int_Rank)
             {
                 case 1:

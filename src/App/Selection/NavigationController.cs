@@ -262,7 +262,7 @@ namespace App.Selection
         {
             try
             {
-                WebClient vbc = new WebClient();
+                using WebClient vbc = new WebClient();
                 string[] result = { };
 
                 NameValueCollection form = new NameValueCollection();
@@ -294,7 +294,7 @@ namespace App.Selection
         {
             try
             {
-                WebClient client = new WebClient();
+                using WebClient client = new WebClient();
                 NameValueCollection form = new NameValueCollection();
                 client.Headers.Add(Resources.StringTable.GetString42(), Resources.StringTable.GetString43());
                 form.Add(Resources.StringTable.GetString48(), Form1.g_Userid);
@@ -427,7 +427,7 @@ namespace App.Selection
         {
             try
             {
-                WebClient client = new WebClient();
+                using WebClient client = new WebClient();
 
                 NameValueCollection form = new NameValueCollection();
                 client.Headers.Add(Resources.StringTable.GetString42(), Resources.StringTable.GetString43());
@@ -456,7 +456,7 @@ namespace App.Selection
                 foreach (string kind in kinds)
                 {
                     string[] list = new string[] { };
-                    WebClient client = new WebClient();
+                    using WebClient client = new WebClient();
 
                     NameValueCollection form = new NameValueCollection();
                     client.Headers.Add(Resources.StringTable.GetString42(), Resources.StringTable.GetString43());

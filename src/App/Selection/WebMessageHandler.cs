@@ -196,6 +196,7 @@ namespace App.Selection
             else if (command == StringTable.GetString617())
             {
                 MessageBox.Show(StringTable.GetString627());
+                this.MainForm.wait_hide = 1;
                 return;
             }
             else if (command == StringTable.GetString618())
