@@ -156,6 +156,11 @@ namespace Tests
             f.SetRegData();
             using Form_img_bar bar = new Form_img_bar(f);
             bar.Show();
+            Button start = bar.Controls.OfType<Button>().Single();
+            start.PerformClick();
+            Pump(() => start.Enabled);
+            Assert.StartsWith("Object reference not set", bar.Text);
+
             List<string> titles = new List<string>();
             bar.TextChanged += (s, e) => titles.Add(bar.Text);
 

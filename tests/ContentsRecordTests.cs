@@ -16,6 +16,7 @@ namespace Tests
             written.set_strExePath(1, "game\\start.exe");
             written.set_strExeSentence(1, "起動する");
             written.set_bExeType(1, 2);
+            written.set_bExeType(2, 300);
             written.set_strTmp("");
             written.set_strTmp_price(1500);
             written.set_SetFavorite(1);
@@ -33,6 +34,7 @@ namespace Tests
             Assert.Equal("game\\start.exe", read.get_strExePath(1));
             Assert.Equal("起動する", read.get_strExeSentence(1));
             Assert.Equal(2, read.get_bExeType(1));
+            Assert.Equal(300, read.get_bExeType(2));
             Assert.Equal(1500, read.get_strTmp_price());
             Assert.Equal(1, read.get_GetFavorite());
             Assert.Equal(eCLPD_TYPE.eCLPD_TYPE_DOWNLOADABLE, read.get_type());

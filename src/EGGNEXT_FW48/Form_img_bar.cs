@@ -80,7 +80,7 @@ namespace EGGNEXT_FW48
                 Thread.Sleep(100);
 
                 // A row is skipped when its column 6 matches either marker.
-                if (rows[i][6] != StringTable.GetString23() && this.regData[i][6] != StringTable.GetString24())
+                if (rows[i][6] != StringTable.GetString23() && rows[i][6] != StringTable.GetString24())
                 {
                     this.form1.DownloadImageFromServers(rows[i][0]);
                 }
@@ -101,12 +101,16 @@ namespace EGGNEXT_FW48
         }
 
         /// <summary>
-        /// After a cancel the title keeps the last percentage, and the start button is enabled
-        /// again in both cases.
+        /// After a cancel the title keeps the last percentage, after a failure it shows the error,
+        /// and the start button is enabled again in every case.
         /// </summary>
         private void ImageWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (e.Error != null)
+            {
+                this.Text = e.Error.Message;
+            }
+            else if (!e.Cancelled)
             {
                 this.Text = e.Result.ToString();
             }
