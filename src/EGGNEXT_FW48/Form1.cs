@@ -178,7 +178,7 @@ namespace EGGNEXT_FW48
         }
 
         // 既存の部品への接続
-        public string ConvertPidToBootId(string pid) => navigationController.FindRegDataName(pid);
+        public string ConvertPidToBootId(string pid) => navigationController.FindBootId(pid);
         public void DetectNullOrEmptyString(string value, string message) => navigationController.ShowMessage(value, message);
         public string getFavoriteFromRegData() => navigationController.BuildImmutableRegSummary();
         public void changeTabColor(string url) => navigationController.HighlightNavButton(url);

@@ -32,7 +32,7 @@ namespace App.Selection
             BuyErrorForm = new Form_buy_error();
         }
 
-        public string FindRegDataName(string name)
+        public string FindBootId(string productId)
         {
             string empty = Resources.StringTable.GetString5();
             if (Form1.g_Mutable_Reg_Data == null) { return empty; }
@@ -41,7 +41,7 @@ namespace App.Selection
             {
                 // Column 10 is matched and column 0 returned. The first matching row wins, and
                 // later duplicates are never reached.
-                if (Form1.g_Mutable_Reg_Data[i][10] == name)
+                if (Form1.g_Mutable_Reg_Data[i][10] == productId)
                 {
                     return Form1.g_Mutable_Reg_Data[i][0];
                 }
@@ -262,14 +262,14 @@ namespace App.Selection
         {
             try
             {
-                using WebClient vbc = new WebClient();
+                using WebClient client = new WebClient();
                 string[] result = { };
 
                 NameValueCollection form = new NameValueCollection();
-                vbc.Headers.Add(Resources.StringTable.GetString42(), Resources.StringTable.GetString43());
+                client.Headers.Add(Resources.StringTable.GetString42(), Resources.StringTable.GetString43());
                 form.Add(Resources.StringTable.GetString44(), query);
-                byte[] resByte = vbc.UploadValues(Resources.StringTable.GetString45() + MainForm.g_HOST_API + MainForm.ENV_Get(Resources.StringTable.GetString46()), form);
-                vbc.Dispose();
+                byte[] resByte = client.UploadValues(Resources.StringTable.GetString45() + MainForm.g_HOST_API + MainForm.ENV_Get(Resources.StringTable.GetString46()), form);
+                client.Dispose();
 
                 // The first 8 characters of the reply are dropped before parsing. A reply shorter
                 // than 8 throws, and the catch turns that into a null return.
@@ -467,13 +467,13 @@ namespace App.Selection
                     // The bytes are decoded with the same encoding used for URL-decoding, so
                     // multibyte names survive both steps.
                     string res = Encoding.GetEncoding(Resources.StringTable.GetString96()).GetString(response);
-                    string res_encoded = HttpUtility.UrlDecode(res, shiftJis);
+                    string res_decoded = HttpUtility.UrlDecode(res, shiftJis);
                     // A reply containing this marker aborts the whole loop. Lists for kinds
                     // fetched earlier stay updated, and later ones keep their previous values.
-                    if (res_encoded.Contains(Resources.StringTable.GetString97())) {
+                    if (res_decoded.Contains(Resources.StringTable.GetString97())) {
                         throw new Exception();
                     }
-                    list = res_encoded.Replace(Resources.StringTable.GetString0(), Resources.StringTable.GetString5()).Split(',');
+                    list = res_decoded.Replace(Resources.StringTable.GetString0(), Resources.StringTable.GetString5()).Split(',');
                     // The final element after the split is always discarded. A reply with no comma
                     // therefore yields an empty list.
                     list = list.Take(list.Length - 1).ToArray();

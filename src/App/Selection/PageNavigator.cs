@@ -10,48 +10,48 @@ namespace App.Selection
     {
         public Form1 MainForm;
 
-        public PageNavigator(Form1 g) => this.MainForm = g;
+        public PageNavigator(Form1 form) => this.MainForm = form;
 
         public void ExportTemplates()
         {
-            string fullPath1 = Path.GetFullPath(StringTable.GetString105());
-            string str1 = new Buy(Form1.g_Mutable_Reg_Data, Form1.g_Array_Makerlist, Form1.g_Array_Modellist, Form1.g_Array_Genrelist, Form1.g_Type_Sort, Form1.g_Str_Maker_Choised, Form1.g_Str_Oldplat_Choised, Form1.g_Str_Genre_Choised, Form1.g_Flag_Musicdirect, Form1.g_Search_Reg_Data, Form1.g_Flag_Search, Form1.g_Search_Word).TransformText();
-            this.WriteFile(str1, fullPath1);
-            string fullPath2 = Path.GetFullPath(StringTable.GetString106());
-            string str2 = new FavoritesTemplate(Form1.g_Mutable_Reg_Data, Form1.g_Array_Makerlist, Form1.g_Array_Modellist, Form1.g_Array_Genrelist, Form1.g_Type_Sort, Form1.g_Str_Maker_Choised, Form1.g_Str_Oldplat_Choised, Form1.g_Str_Genre_Choised, Form1.g_Flag_Musicdirect, Form1.g_Search_Reg_Data, Form1.g_Flag_Search, Form1.g_Search_Word).TransformText();
-            this.WriteFile(str2, fullPath2);
-            string fullPath3 = Path.GetFullPath(StringTable.GetString107());
-            string str3 = new Necpc(this.MainForm.g_Url_Ac_Register, this.MainForm.isNecpc, this.MainForm.isLogined).TransformText();
-            this.WriteFile(str3, fullPath3);
+            string buyPath = Path.GetFullPath(StringTable.GetString105());
+            string buyHtml = new Buy(Form1.g_Mutable_Reg_Data, Form1.g_Array_Makerlist, Form1.g_Array_Modellist, Form1.g_Array_Genrelist, Form1.g_Type_Sort, Form1.g_Str_Maker_Choised, Form1.g_Str_Oldplat_Choised, Form1.g_Str_Genre_Choised, Form1.g_Flag_Musicdirect, Form1.g_Search_Reg_Data, Form1.g_Flag_Search, Form1.g_Search_Word).TransformText();
+            this.WriteFile(buyHtml, buyPath);
+            string favoritePath = Path.GetFullPath(StringTable.GetString106());
+            string favoriteHtml = new FavoritesTemplate(Form1.g_Mutable_Reg_Data, Form1.g_Array_Makerlist, Form1.g_Array_Modellist, Form1.g_Array_Genrelist, Form1.g_Type_Sort, Form1.g_Str_Maker_Choised, Form1.g_Str_Oldplat_Choised, Form1.g_Str_Genre_Choised, Form1.g_Flag_Musicdirect, Form1.g_Search_Reg_Data, Form1.g_Flag_Search, Form1.g_Search_Word).TransformText();
+            this.WriteFile(favoriteHtml, favoritePath);
+            string necpcPath = Path.GetFullPath(StringTable.GetString107());
+            string necpcHtml = new Necpc(this.MainForm.g_Url_Ac_Register, this.MainForm.isNecpc, this.MainForm.isLogined).TransformText();
+            this.WriteFile(necpcHtml, necpcPath);
         }
 
-        private void WriteFile(string g, string h) => File.WriteAllText(h, g);
+        private void WriteFile(string text, string path) => File.WriteAllText(path, text);
 
-        public async void NavigateAsync(string g, string h = "")
+        public async void NavigateAsync(string url, string productId = "")
         {
-            if (g != this.MainForm.g_Url_Detail)
-                this.MainForm.g_Url_Now_Location = g;
+            if (url != this.MainForm.g_Url_Detail)
+                this.MainForm.g_Url_Now_Location = url;
             Form1.g_Flag_Search = false;
             Form1.g_Search_Word = StringTable.GetString5();
-            if (g == this.MainForm.g_Url_Launcher_Top || g == this.MainForm.g_Url_Search)
+            if (url == this.MainForm.g_Url_Launcher_Top || url == this.MainForm.g_Url_Search)
             {
-                g = g + StringTable.GetString108() + Form1.g_Userid;
+                url = url + StringTable.GetString108() + Form1.g_Userid;
             }
-            else if (g == this.MainForm.g_Url_Detail)
+            else if (url == this.MainForm.g_Url_Detail)
             {
-                g = g + StringTable.GetString108() + Form1.g_Userid + StringTable.GetString633() + h;
+                url = url + StringTable.GetString108() + Form1.g_Userid + StringTable.GetString633() + productId;
             }
             this.MainForm.changeTabColor(this.MainForm.g_Url_Now_Location);
             if (this.MainForm.webView22.CoreWebView2 != null)
             {
-                this.MainForm.webView22.CoreWebView2.Navigate(g);
+                this.MainForm.webView22.CoreWebView2.Navigate(url);
                 await Task.Run(() => this.MainForm.condition.Wait(5000));
                 this.MainForm.g_Str_Favorite_Productid_Separated_By_Commas = this.MainForm.getFavoriteFromRegData();
                 this.MainForm.Invoke((Delegate) new Action(this.PostFavorites));
                 this.ExportTemplates();
             }
             else
-                this.MainForm.InitializeAsync(g);
+                this.MainForm.InitializeAsync(url);
         }
 
         public void HighlightActiveTab()

@@ -17,7 +17,7 @@ namespace App.Selection
         }
 
         // ソート・絞り込み条件を適用する
-        public void ApplyFilters(string sort_pram, string maker_pram, string machine_pram, string genre_pram, bool is_sort_only)
+        public void ApplyFilters(string sort_pram, string maker_pram, string machine_pram, string genre_pram, bool is_flagged_only)
         {
             // 元データから作業用データを作り直す
             if (EGGNEXT_FW48.Form1.g_Flag_Sort_Reg_Data)
@@ -29,13 +29,13 @@ namespace App.Selection
                 {
                     EGGNEXT_FW48.Form1.g_Mutable_Reg_Data.Clear();
 
-                    int num = Enumerable.Count(EGGNEXT_FW48.Form1.g_Immutable_Reg_Data[1]);
+                    int columnCount = Enumerable.Count(EGGNEXT_FW48.Form1.g_Immutable_Reg_Data[1]);
 
                     for (int i = 0; i < EGGNEXT_FW48.Form1.g_Immutable_Reg_Data.Count; i++)
                     {
                         EGGNEXT_FW48.Form1.g_Mutable_Reg_Data.Add(new List<string>());
 
-                        for (int j = 0; j < num; j++)
+                        for (int j = 0; j < columnCount; j++)
                         {
                             EGGNEXT_FW48.Form1.g_Mutable_Reg_Data[i].Add(EGGNEXT_FW48.Form1.g_Immutable_Reg_Data[i][j]);
                         }
@@ -44,7 +44,7 @@ namespace App.Selection
             }
 
             // フラグ付きの作品のみに絞り込む
-            if (is_sort_only)
+            if (is_flagged_only)
             {
                 // GetFlaggedRows returns null when the working list is null.
                 EGGNEXT_FW48.Form1.g_Mutable_Reg_Data = this.GetFlaggedRows();
@@ -80,33 +80,33 @@ namespace App.Selection
         /// </summary>
         public List<List<string>> GetFlaggedRows()
         {
-            List<List<string>> g_Dt_Drama_Cd = new List<List<string>>();
+            List<List<string>> flaggedRows = new List<List<string>>();
 
             if (EGGNEXT_FW48.Form1.g_Mutable_Reg_Data == null)
             {
                 return null;
             }
 
-            int num = EGGNEXT_FW48.Form1.g_Mutable_Reg_Data.Count;
+            int rowCount = EGGNEXT_FW48.Form1.g_Mutable_Reg_Data.Count;
             // The row width is taken from row 1, so a list with fewer than two rows throws here.
-            int num2 = Enumerable.Count(EGGNEXT_FW48.Form1.g_Mutable_Reg_Data[1]);
-            int num3 = 0;
+            int columnCount = Enumerable.Count(EGGNEXT_FW48.Form1.g_Mutable_Reg_Data[1]);
+            int flaggedCount = 0;
 
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < rowCount; i++)
             {
                 if (EGGNEXT_FW48.Form1.g_Mutable_Reg_Data[i][14] == StringTable.GetString22())
                 {
-                    g_Dt_Drama_Cd.Add(new List<string>());
+                    flaggedRows.Add(new List<string>());
 
-                    for (int k = 0; k < num2; k++)
+                    for (int k = 0; k < columnCount; k++)
                     {
-                        g_Dt_Drama_Cd[num3].Add(EGGNEXT_FW48.Form1.g_Mutable_Reg_Data[i][k]);
+                        flaggedRows[flaggedCount].Add(EGGNEXT_FW48.Form1.g_Mutable_Reg_Data[i][k]);
                     }
-                    num3++;
+                    flaggedCount++;
                 }
             }
 
-            return g_Dt_Drama_Cd;
+            return flaggedRows;
         }
     }
 }

@@ -10,11 +10,11 @@ namespace App.Selection
         private PageNavigator navigator;
         public NavigationController Checker;
 
-        public StartupNotifier(Form1 g, PageNavigator h, NavigationController i)
+        public StartupNotifier(Form1 form, PageNavigator navigator, NavigationController controller)
         {
-            this.mainForm = g;
-            this.navigator = h;
-            this.Checker = i;
+            this.mainForm = form;
+            this.navigator = navigator;
+            this.Checker = controller;
             MessageBox.Show(StringTable.GetString109() + this.BuildMessage());
         }
 

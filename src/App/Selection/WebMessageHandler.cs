@@ -11,11 +11,11 @@ namespace App.Selection
     {
         public Form1 MainForm;
 
-        public WebMessageHandler(Form1 g) => this.MainForm = g;
+        public WebMessageHandler(Form1 form) => this.MainForm = form;
 
-        public async void OnWebMessageReceived(object g, CoreWebView2WebMessageReceivedEventArgs h)
+        public async void OnWebMessageReceived(object sender, CoreWebView2WebMessageReceivedEventArgs e)
         {
-            string argument = h.TryGetWebMessageAsString();
+            string argument = e.TryGetWebMessageAsString();
             string command = argument.Substring(0, 3);
             string pageCode = argument.Substring(3, 3);
             argument = argument.Substring(6);
