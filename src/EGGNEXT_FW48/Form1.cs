@@ -177,7 +177,7 @@ namespace EGGNEXT_FW48
             }
         }
 
-        // 既存の部品への接続
+        // 各部品への委譲
         public string ConvertPidToBootId(string pid) => navigationController.FindBootId(pid);
         public void DetectNullOrEmptyString(string value, string message) => navigationController.ShowMessage(value, message);
         public string getFavoriteFromRegData() => navigationController.BuildImmutableRegSummary();
@@ -383,12 +383,12 @@ namespace EGGNEXT_FW48
             userselected_login(account[0], account[1]);
         }
 
-        public void DAGDyyyo()
+        public void auto_login()
         {
             List<string[]> accounts = ReadAccounts();
             if (accounts.Count == 1)
             {
-                yyyo(accounts[0][0]);
+                item_selected(accounts[0][0]);
             }
             else if (accounts.Count > 1)
             {
@@ -399,20 +399,20 @@ namespace EGGNEXT_FW48
 
         private void ShowChoice(IEnumerable<string> items)
         {
-            using (ItemSelectionForm form2 = new ItemSelectionForm())
+            using (ItemSelectionForm form = new ItemSelectionForm())
             {
                 foreach (string item in items)
                 {
-                    form2.SetCurrentItem(item);
+                    form.SetCurrentItem(item);
                 }
-                form2.ShowDialog();
+                form.ShowDialog();
             }
             // Mono's ShowDialog leaves this window disabled when the dialog hides itself.
             Enabled = true;
         }
 
         // The item chosen in ItemSelectionForm: a slot of a per-title action, or an account.
-        public void yyyo(string item)
+        public void item_selected(string item)
         {
             if (choicePaths != null)
             {
@@ -428,7 +428,7 @@ namespace EGGNEXT_FW48
             }
         }
 
-        public void close_Form2()
+        public void close_item_selection()
         {
             choicePaths = null;
         }

@@ -24,14 +24,14 @@ namespace App.Selection
         }
         private void button1_Click(object sender, EventArgs e)
         {
-            ((EGGNEXT_FW48.Form1)Application.OpenForms[Resources.StringTable.GetString436()]).close_Form2(); //Form1이 open
+            ((EGGNEXT_FW48.Form1)Application.OpenForms[Resources.StringTable.GetString436()]).close_item_selection(); //Form1이 open
             // Hidden, not closed, so FormClosing does not fire again here.
             this.Hide();
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            ((EGGNEXT_FW48.Form1)Application.OpenForms[Resources.StringTable.GetString436()]).yyyo(comboBox1.SelectedItem.ToString());
+            ((EGGNEXT_FW48.Form1)Application.OpenForms[Resources.StringTable.GetString436()]).item_selected(comboBox1.SelectedItem.ToString());
             this.Hide();
         }
 
@@ -51,7 +51,7 @@ namespace App.Selection
 
         private void ItemSelectionForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ((EGGNEXT_FW48.Form1)Application.OpenForms[Resources.StringTable.GetString436()]).close_Form2(); //Form1이 open
+            ((EGGNEXT_FW48.Form1)Application.OpenForms[Resources.StringTable.GetString436()]).close_item_selection(); //Form1이 open
         }
 
         protected override void Dispose(bool disposing)

@@ -297,7 +297,7 @@ namespace App.Selection
                 //自動ログインの設定があればログイン
                 if (this.MainForm.ENVAPPSETTING_Get(StringTable.GetString21()) == StringTable.GetString22())
                 {
-                    this.MainForm.DAGDyyyo();
+                    this.MainForm.auto_login();
                 }
             }
 
