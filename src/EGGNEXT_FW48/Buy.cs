@@ -73,8 +73,7 @@ namespace EGGNEXT_FW48
                 BuySize = CountListedItems();
             }
 
-            DateTime now = DateTime.Now;
-            today = int.Parse(now.ToString(StringTable.GetString518()));
+            today = int.Parse(DateTime.Now.ToString(StringTable.GetString518()));
         }
 
         /// <summary>

@@ -554,23 +554,23 @@ namespace EGGNEXT_FW48
             int d1 = buf[iBflCnt++];
             int d2 = buf[iBflCnt++];
             int d3 = buf[iBflCnt++] + d2 + d1 + d0;
-            // Enum.ToObject accepts any int, so a value not defined in eCLPD_TYPE is stored
-            // without error.
-            type = (eCLPD_TYPE)Enum.ToObject(typeof(eCLPD_TYPE), d3);
+            // The cast accepts any int, so a value not defined in eCLPD_TYPE is stored without
+            // error.
+            type = (eCLPD_TYPE)d3;
 
             // Next four bytes are typeManual, in the same position getbyte writes them.
             int d4 = buf[iBflCnt++];
             int d5 = buf[iBflCnt++];
             int d6 = buf[iBflCnt++];
             int d7 = buf[iBflCnt++] + d6 + d5 + d4;
-            typeManual = (eCLPD_TYPE)Enum.ToObject(typeof(eCLPD_TYPE), d7);
+            typeManual = (eCLPD_TYPE)d7;
 
             // Next four bytes are typeMusicDirect, the last of the three type fields.
             int d8 = buf[iBflCnt++];
             int d9 = buf[iBflCnt++];
             int da = buf[iBflCnt++];
             int db = buf[iBflCnt++] + da + d9 + d8;
-            typeMusicDirect = (eCLPD_TYPE)Enum.ToObject(typeof(eCLPD_TYPE), db);
+            typeMusicDirect = (eCLPD_TYPE)db;
             // Skips two bytes after the three 4-byte type values, matching the gap getbyte leaves.
             // The offset goes from 9910 to 9912. Dropping this shifts every later field, from
             // strExeSentence onward, by two bytes.
@@ -647,9 +647,7 @@ namespace EGGNEXT_FW48
             int v3 = buf[iBflCnt++];
             // Little-endian: the byte at the lowest offset is the least significant. For example,
             // bytes 01 00 00 00 give 1. A 0xFF in the last byte makes the value negative.
-            int v4 = (buf[iBflCnt++] << 24) + (v3 << 16) + (v2 << 8) + v1;
-
-            bFavorite = v4;
+            bFavorite = (buf[iBflCnt++] << 24) + (v3 << 16) + (v2 << 8) + v1;
 
             // コンテンツユーザID
             for (iUnused = 0; iUnused < 128; iUnused++)
@@ -708,8 +706,7 @@ namespace EGGNEXT_FW48
 
             // Only trailing '\0' are trimmed. A zero in the middle stays in the returned string as
             // '\0', and any bytes after it are still decoded.
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -748,8 +745,7 @@ namespace EGGNEXT_FW48
             {
                 strByte[i] = Convert.ToByte(strServiceId[i]);
             }
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -787,8 +783,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strProductId[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -826,8 +821,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strMakerName[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -864,8 +858,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strOldPlatform[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -902,8 +895,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strGenreName[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -940,8 +932,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strSaleDay[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -977,8 +968,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strGameRunCnt[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1014,8 +1004,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1053,8 +1042,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strManualDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1091,8 +1079,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strMusicDirectDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1129,8 +1116,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strStatus[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1168,8 +1154,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strGameCapturePath[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1208,8 +1193,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strGameSentence[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1247,8 +1231,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strNewVersionDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1285,8 +1268,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strNewVersionManualDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1323,8 +1305,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strNewVersionMusicDirectDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1360,8 +1341,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strFileName[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1397,8 +1377,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strManualFileName[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1434,8 +1413,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strMusicDirectFileName[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1474,8 +1452,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strExePath[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////////
@@ -1514,8 +1491,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strSaveFilePath[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////////
@@ -1551,8 +1527,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strReadmePath[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////////
@@ -1589,8 +1564,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strKiyakuPath[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////////
@@ -1627,8 +1601,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strManualPath[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         ////////////////////////////////
@@ -1689,8 +1662,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strMusicDirectPath[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -1726,8 +1698,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strReadmeSentence[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////////
@@ -1763,8 +1734,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strExeSentence[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         ////////////////////////////////
@@ -1802,8 +1772,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strKiyakuSentence[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         ////////////////////////////////
@@ -1840,8 +1809,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strManualSentence[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         ////////////////////////////////
@@ -1878,8 +1846,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strMusicDirectSentence[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         ////////////////////////////////
@@ -1914,12 +1881,10 @@ namespace EGGNEXT_FW48
 
             for (int i = 0; i < TEMP_MAX_COUNT; i++)
             {
-                // this.strTmp is needed because the local string below reuses the field name.
                 strByte[i] = Convert.ToByte(this.strTmp[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         ////////////////////////////////
@@ -1951,10 +1916,9 @@ namespace EGGNEXT_FW48
         //////////////////////////////
         public void set_strTmp_lang(String str)
         {
-            char[] tmpCnvStr = str.ToCharArray();
             // Overwrites only strTmp[11] and leaves the other 63 chars untouched. An empty str
             // throws IndexOutOfRangeException. Characters after the first are ignored.
-            this.strTmp[11] = tmpCnvStr[0];
+            this.strTmp[11] = str[0];
 
         }
 
@@ -1968,8 +1932,7 @@ namespace EGGNEXT_FW48
         {
             // Reads the single char at offset 11 that set_strTmp_lang writes. It returns a
             // one-character string even when that slot is zero.
-            char tmpCnvStr = this.strTmp[11];
-            return tmpCnvStr.ToString();
+            return this.strTmp[11].ToString();
         }
 
         //////////////////////////////
@@ -2027,12 +1990,9 @@ namespace EGGNEXT_FW48
         //////////////////////////////
         public Int32 get_strTmp_price()
         {
-            int t0 = this.strTmp[13];
-            int t1 = this.strTmp[14];
-            int t2 = this.strTmp[15];
             // Reassembles the four bytes written by set_strTmp_price. The shift of byte 16 into
             // bit 24 restores the sign, so -1 stored as FF FF FF FF reads back as -1.
-            return ((this.strTmp[16] << 24) | (t2 << 16) | (t1 << 8) | t0);
+            return (this.strTmp[16] << 24) | (this.strTmp[15] << 16) | (this.strTmp[14] << 8) | this.strTmp[13];
         }
 
         //////////////////////////////
@@ -2051,8 +2011,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strMsxRomPath[slot][i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         ////////////////////////////////
@@ -2152,8 +2111,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strPlayEnd[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -2191,8 +2149,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strServerTime[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         ////////////////////////////////
@@ -2230,8 +2187,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strDirectSoundFlag[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -2269,8 +2225,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strSoundUsageFlag[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -2307,8 +2262,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strFileSize[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -2346,8 +2300,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strDispStartDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -2385,8 +2338,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strDispEndDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -2423,8 +2375,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strSaleStartDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -2461,8 +2412,7 @@ namespace EGGNEXT_FW48
                 strByte[i] = Convert.ToByte(strSaleEndDate[i]);
             }
 
-            string strTmp = sjisEnc.GetString(strByte).TrimEnd('\0');
-            return strTmp;
+            return sjisEnc.GetString(strByte).TrimEnd('\0');
         }
 
         //////////////////////////////
@@ -2682,37 +2632,22 @@ namespace EGGNEXT_FW48
                 buf[bufCnt++] = (byte)strTmp[i];
             }
 
-            eCLPD_TYPE ct = type;
             // Writes the enum's underlying int as four little-endian bytes. The order is type,
             // then typeManual, then typeMusicDirect, 12 bytes in all.
-            int d0 = (int)ct & 0xff;
-            int d1 = ((int)ct >> 8) & 0xff;
-            int d2 = ((int)ct >> 16) & 0xff;
-            int d3 = ((int)ct >> 24) & 0xff;
-            buf[bufCnt++] = (byte)d0;
-            buf[bufCnt++] = (byte)d1;
-            buf[bufCnt++] = (byte)d2;
-            buf[bufCnt++] = (byte)d3;
+            buf[bufCnt++] = (byte)((int)type & 0xff);
+            buf[bufCnt++] = (byte)(((int)type >> 8) & 0xff);
+            buf[bufCnt++] = (byte)(((int)type >> 16) & 0xff);
+            buf[bufCnt++] = (byte)(((int)type >> 24) & 0xff);
 
-            eCLPD_TYPE ctm = typeManual;
-            int d12 = (int)ctm & 0xff;
-            int d13 = ((int)ctm >> 8) & 0xff;
-            int d14 = ((int)ctm >> 16) & 0xff;
-            int d15 = ((int)ctm >> 24) & 0xff;
-            buf[bufCnt++] = (byte)d12;
-            buf[bufCnt++] = (byte)d13;
-            buf[bufCnt++] = (byte)d14;
-            buf[bufCnt++] = (byte)d15;
+            buf[bufCnt++] = (byte)((int)typeManual & 0xff);
+            buf[bufCnt++] = (byte)(((int)typeManual >> 8) & 0xff);
+            buf[bufCnt++] = (byte)(((int)typeManual >> 16) & 0xff);
+            buf[bufCnt++] = (byte)(((int)typeManual >> 24) & 0xff);
 
-            eCLPD_TYPE ctMsd = typeMusicDirect;
-            int d16 = (int)ctMsd & 0xff;
-            int d17 = ((int)ctMsd >> 8) & 0xff;
-            int d18 = ((int)ctMsd >> 16) & 0xff;
-            int d19 = ((int)ctMsd >> 24) & 0xff;
-            buf[bufCnt++] = (byte)d16;
-            buf[bufCnt++] = (byte)d17;
-            buf[bufCnt++] = (byte)d18;
-            buf[bufCnt++] = (byte)d19;
+            buf[bufCnt++] = (byte)((int)typeMusicDirect & 0xff);
+            buf[bufCnt++] = (byte)(((int)typeMusicDirect >> 8) & 0xff);
+            buf[bufCnt++] = (byte)(((int)typeMusicDirect >> 16) & 0xff);
+            buf[bufCnt++] = (byte)(((int)typeMusicDirect >> 24) & 0xff);
             // Skips the same two bytes that setbyte skips after the three type values. It moves
             // the offset from 9910 to 9912, a multiple of 4. The skipped bytes keep their zero
             // from the array allocation.

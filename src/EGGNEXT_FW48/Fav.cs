@@ -447,13 +447,11 @@ if(flg){
             GENRE_LIST = genre_all;
         }
 
-        System.DateTime dt = DateTime.Now;
-        string date_today = dt.ToString(Resources.StringTable.GetString518());
         // today is the current local date formatted with the pattern from the string table and
         // parsed back into an int. This only works if that pattern yields digits alone; any
         // separator makes int.Parse throw. The resulting value is what the offer columns 11 and 12
         // are compared against.
-        today = int.Parse(date_today);
+        today = int.Parse(DateTime.Now.ToString(Resources.StringTable.GetString518()));
 
     }
 

@@ -466,7 +466,7 @@ namespace App.Selection
                     Encoding shiftJis = Encoding.GetEncoding(Resources.StringTable.GetString96());
                     // The bytes are decoded with the same encoding used for URL-decoding, so
                     // multibyte names survive both steps.
-                    string res = Encoding.GetEncoding(Resources.StringTable.GetString96()).GetString(response);
+                    string res = shiftJis.GetString(response);
                     string res_decoded = HttpUtility.UrlDecode(res, shiftJis);
                     // A reply containing this marker aborts the whole loop. Lists for kinds
                     // fetched earlier stay updated, and later ones keep their previous values.

@@ -47,7 +47,7 @@ namespace App.Selection
                 this.MainForm.webView22.CoreWebView2.Navigate(url);
                 await Task.Run(() => this.MainForm.condition.Wait(5000));
                 this.MainForm.g_Str_Favorite_Productid_Separated_By_Commas = this.MainForm.getFavoriteFromRegData();
-                this.MainForm.Invoke((Delegate) new Action(this.PostFavorites));
+                this.MainForm.Invoke(new Action(this.PostFavorites));
                 this.ExportTemplates();
             }
             else

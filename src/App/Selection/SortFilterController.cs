@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using Resources;
 
 namespace App.Selection
@@ -29,7 +28,7 @@ namespace App.Selection
                 {
                     EGGNEXT_FW48.Form1.g_Mutable_Reg_Data.Clear();
 
-                    int columnCount = Enumerable.Count(EGGNEXT_FW48.Form1.g_Immutable_Reg_Data[1]);
+                    int columnCount = EGGNEXT_FW48.Form1.g_Immutable_Reg_Data[1].Count;
 
                     for (int i = 0; i < EGGNEXT_FW48.Form1.g_Immutable_Reg_Data.Count; i++)
                     {
@@ -89,7 +88,7 @@ namespace App.Selection
 
             int rowCount = EGGNEXT_FW48.Form1.g_Mutable_Reg_Data.Count;
             // The row width is taken from row 1, so a list with fewer than two rows throws here.
-            int columnCount = Enumerable.Count(EGGNEXT_FW48.Form1.g_Mutable_Reg_Data[1]);
+            int columnCount = EGGNEXT_FW48.Form1.g_Mutable_Reg_Data[1].Count;
             int flaggedCount = 0;
 
             for (int i = 0; i < rowCount; i++)
