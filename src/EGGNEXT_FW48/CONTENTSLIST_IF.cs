@@ -237,16 +237,16 @@ namespace EGGNEXT_FW48
             strNewVersionManualDate = new char[DATE_MAX_COUNT];
             strNewVersionMusicDirectDate = new char[DATE_MAX_COUNT];
 
-            // The flag and date widths 9 and 11 are literals repeated in setbyte, getbyte and the
-            // accessors.
+            // The flag and file size widths 9 and 11 are literals repeated in setbyte, getbyte and
+            // the accessors.
             strDirectSoundFlag = new char[8 + 1];
 
             strSoundUsageFlag = new char[8 + 1];
             strFileSize = new char[10 + 1];
-            strDispStartDate = new char[8 + 1];
-            strDispEndDate = new char[8 + 1];
-            strSaleStartDate = new char[8 + 1];
-            strSaleEndDate = new char[8 + 1];
+            strDispStartDate = new char[YMD_MAX_COUNT + 1];
+            strDispEndDate = new char[YMD_MAX_COUNT + 1];
+            strSaleStartDate = new char[YMD_MAX_COUNT + 1];
+            strSaleEndDate = new char[YMD_MAX_COUNT + 1];
 
             // Seven parallel path tables, each 10 slots of 128 chars, in this order in the record.
             // Together they are 8960 bytes.
@@ -335,8 +335,6 @@ namespace EGGNEXT_FW48
             strGameCapturePath = new char[GAMECAPTURE_MAX_COUNT];
             strGameSentence = new char[GAMESENTENCE_MAX_COUNT];
 
-            // Width 128 also appears as a literal in the setbyte and getbyte loops rather than as
-            // this constant.
             strInjusticeContentsUserId = new char[INJUSTICE_CONTENTS_USER_ID];
 
             // Both time fields are 13 wide.
@@ -468,22 +466,22 @@ namespace EGGNEXT_FW48
                 strFileSize[iUnused] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 8 + 1; iUnused++)
+            for (iUnused = 0; iUnused < YMD_MAX_COUNT + 1; iUnused++)
             {
                 strDispStartDate[iUnused] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 8 + 1; iUnused++)
+            for (iUnused = 0; iUnused < YMD_MAX_COUNT + 1; iUnused++)
             {
                 strDispEndDate[iUnused] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 8 + 1; iUnused++)
+            for (iUnused = 0; iUnused < YMD_MAX_COUNT + 1; iUnused++)
             {
                 strSaleStartDate[iUnused] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 8 + 1; iUnused++)
+            for (iUnused = 0; iUnused < YMD_MAX_COUNT + 1; iUnused++)
             {
                 strSaleEndDate[iUnused] = (char)buf[iBflCnt++];
             }
@@ -650,9 +648,8 @@ namespace EGGNEXT_FW48
             bFavorite = (buf[iBflCnt++] << 24) + (v3 << 16) + (v2 << 8) + v1;
 
             // コンテンツユーザID
-            for (iUnused = 0; iUnused < 128; iUnused++)
+            for (iUnused = 0; iUnused < INJUSTICE_CONTENTS_USER_ID; iUnused++)
             {
-                // Uses a literal 128, equal to INJUSTICE_CONTENTS_USER_ID, the array's width.
                 strInjusticeContentsUserId[iUnused] = (char)buf[iBflCnt++];
             }
 
@@ -2293,9 +2290,9 @@ namespace EGGNEXT_FW48
         {
 
             Encoding sjisEnc = Encoding.GetEncoding(CMN_CONSTANCE_VALUE.ENCORDING_JIS);
-            byte[] strByte = new byte[8 + 1];
+            byte[] strByte = new byte[YMD_MAX_COUNT + 1];
 
-            for (int i = 0; i < 8 + 1; i++)
+            for (int i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 strByte[i] = Convert.ToByte(strDispStartDate[i]);
             }
@@ -2313,7 +2310,7 @@ namespace EGGNEXT_FW48
         {
             byte[] strTmp = Encoding.GetEncoding(CMN_CONSTANCE_VALUE.ENCORDING_JIS).GetBytes(str);
 
-            for (int i = 0; i < 8 + 1; i++)
+            for (int i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 // 9 slots fit an eight-character YYYYMMDD value plus a zero.
                 if (i < strTmp.Length) strDispStartDate[i] = (char)strTmp[i];
@@ -2331,9 +2328,9 @@ namespace EGGNEXT_FW48
         {
 
             Encoding sjisEnc = Encoding.GetEncoding(CMN_CONSTANCE_VALUE.ENCORDING_JIS);
-            byte[] strByte = new byte[8 + 1];
+            byte[] strByte = new byte[YMD_MAX_COUNT + 1];
 
-            for (int i = 0; i < 8 + 1; i++)
+            for (int i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 strByte[i] = Convert.ToByte(strDispEndDate[i]);
             }
@@ -2351,7 +2348,7 @@ namespace EGGNEXT_FW48
         {
             byte[] strTmp = Encoding.GetEncoding(CMN_CONSTANCE_VALUE.ENCORDING_JIS).GetBytes(str);
 
-            for (int i = 0; i < 8 + 1; i++)
+            for (int i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 if (i < strTmp.Length) strDispEndDate[i] = (char)strTmp[i];
                 else strDispEndDate[i] = '\0';
@@ -2368,9 +2365,9 @@ namespace EGGNEXT_FW48
         {
 
             Encoding sjisEnc = Encoding.GetEncoding(CMN_CONSTANCE_VALUE.ENCORDING_JIS);
-            byte[] strByte = new byte[8 + 1];
+            byte[] strByte = new byte[YMD_MAX_COUNT + 1];
 
-            for (int i = 0; i < 8 + 1; i++)
+            for (int i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 strByte[i] = Convert.ToByte(strSaleStartDate[i]);
             }
@@ -2388,7 +2385,7 @@ namespace EGGNEXT_FW48
         {
             byte[] strTmp = Encoding.GetEncoding(CMN_CONSTANCE_VALUE.ENCORDING_JIS).GetBytes(str);
 
-            for (int i = 0; i < 8 + 1; i++)
+            for (int i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 if (i < strTmp.Length) strSaleStartDate[i] = (char)strTmp[i];
                 else strSaleStartDate[i] = '\0';
@@ -2405,9 +2402,9 @@ namespace EGGNEXT_FW48
         {
 
             Encoding sjisEnc = Encoding.GetEncoding(CMN_CONSTANCE_VALUE.ENCORDING_JIS);
-            byte[] strByte = new byte[8 + 1];
+            byte[] strByte = new byte[YMD_MAX_COUNT + 1];
 
-            for (int i = 0; i < 8 + 1; i++)
+            for (int i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 strByte[i] = Convert.ToByte(strSaleEndDate[i]);
             }
@@ -2425,7 +2422,7 @@ namespace EGGNEXT_FW48
         {
             byte[] strTmp = Encoding.GetEncoding(CMN_CONSTANCE_VALUE.ENCORDING_JIS).GetBytes(str);
 
-            for (int i = 0; i < 8 + 1; i++)
+            for (int i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 if (i < strTmp.Length) strSaleEndDate[i] = (char)strTmp[i];
                 else strSaleEndDate[i] = '\0';
@@ -2551,22 +2548,22 @@ namespace EGGNEXT_FW48
                 buf[bufCnt++] = (byte)strFileSize[i];
             }
 
-            for (i = 0; i < 8 + 1; i++)
+            for (i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 buf[bufCnt++] = (byte)strDispStartDate[i];
             }
 
-            for (i = 0; i < 8 + 1; i++)
+            for (i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 buf[bufCnt++] = (byte)strDispEndDate[i];
             }
 
-            for (i = 0; i < 8 + 1; i++)
+            for (i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 buf[bufCnt++] = (byte)strSaleStartDate[i];
             }
 
-            for (i = 0; i < 8 + 1; i++)
+            for (i = 0; i < YMD_MAX_COUNT + 1; i++)
             {
                 buf[bufCnt++] = (byte)strSaleEndDate[i];
             }
@@ -2725,9 +2722,8 @@ namespace EGGNEXT_FW48
             buf[bufCnt++] = (byte)(((bFavorite) >> 24) & 0xff);
 
             // コンテンツユーザID
-            for (i = 0; i < 128; i++)
+            for (i = 0; i < INJUSTICE_CONTENTS_USER_ID; i++)
             {
-                // Literal 128 must stay equal to the width of strInjusticeContentsUserId.
                 buf[bufCnt++] = (byte)strInjusticeContentsUserId[i];
             }
 
