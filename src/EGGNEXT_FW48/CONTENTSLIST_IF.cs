@@ -362,189 +362,189 @@ namespace EGGNEXT_FW48
             // through and leaves earlier fields already overwritten.
             int iBflCnt = 0;
             int iLoopCnt = 0;
-            int iUnused = 0;
+            int iCharCnt = 0;
 
-            for (iUnused = 0; iUnused < 3; iUnused++)
+            for (iCharCnt = 0; iCharCnt < 3; iCharCnt++)
             {
                 // Each byte widens to a char of value 0 to 255 with no decoding. Text stays as raw
                 // code-page bytes until a get_ method decodes it.
-                strServiceId[iUnused] = (char)buf[iBflCnt++];
+                strServiceId[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < PRODUCTID_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < PRODUCTID_MAX_COUNT + 1; iCharCnt++)
             {
-                strProductId[iUnused] = (char)buf[iBflCnt++];
+                strProductId[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < PRODUCTNAME_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < PRODUCTNAME_MAX_COUNT + 1; iCharCnt++)
             {
-                strProductName[iUnused] = (char)buf[iBflCnt++];
+                strProductName[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < MAKERNAME_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < MAKERNAME_MAX_COUNT + 1; iCharCnt++)
             {
-                strMakerName[iUnused] = (char)buf[iBflCnt++];
+                strMakerName[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 20 + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < 20 + 1; iCharCnt++)
             {
-                strOldPlatform[iUnused] = (char)buf[iBflCnt++];
+                strOldPlatform[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < GENRENAME_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < GENRENAME_MAX_COUNT + 1; iCharCnt++)
             {
-                strGenreName[iUnused] = (char)buf[iBflCnt++];
+                strGenreName[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < SALEDAY_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < SALEDAY_MAX_COUNT + 1; iCharCnt++)
             {
-                strSaleDay[iUnused] = (char)buf[iBflCnt++];
+                strSaleDay[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < GAMERUNCNT_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < GAMERUNCNT_MAX_COUNT + 1; iCharCnt++)
             {
-                strGameRunCnt[iUnused] = (char)buf[iBflCnt++];
+                strGameRunCnt[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < FILENAME_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < FILENAME_MAX_COUNT + 1; iCharCnt++)
             {
-                strFileName[iUnused] = (char)buf[iBflCnt++];
+                strFileName[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < MANUALFILENAME_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < MANUALFILENAME_MAX_COUNT + 1; iCharCnt++)
             {
-                strManualFileName[iUnused] = (char)buf[iBflCnt++];
+                strManualFileName[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < MANUALFILENAME_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < MANUALFILENAME_MAX_COUNT + 1; iCharCnt++)
             {
-                strMusicDirectFileName[iUnused] = (char)buf[iBflCnt++];
+                strMusicDirectFileName[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < DATE_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < DATE_MAX_COUNT; iCharCnt++)
             {
-                strDate[iUnused] = (char)buf[iBflCnt++];
+                strDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < DATE_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < DATE_MAX_COUNT; iCharCnt++)
             {
-                strManualDate[iUnused] = (char)buf[iBflCnt++];
+                strManualDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < DATE_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < DATE_MAX_COUNT; iCharCnt++)
             {
-                strMusicDirectDate[iUnused] = (char)buf[iBflCnt++];
+                strMusicDirectDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < DATE_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < DATE_MAX_COUNT; iCharCnt++)
             {
-                strNewVersionDate[iUnused] = (char)buf[iBflCnt++];
+                strNewVersionDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < DATE_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < DATE_MAX_COUNT; iCharCnt++)
             {
-                strNewVersionManualDate[iUnused] = (char)buf[iBflCnt++];
+                strNewVersionManualDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < DATE_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < DATE_MAX_COUNT; iCharCnt++)
             {
-                strNewVersionMusicDirectDate[iUnused] = (char)buf[iBflCnt++];
+                strNewVersionMusicDirectDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 8 + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < 8 + 1; iCharCnt++)
             {
-                strDirectSoundFlag[iUnused] = (char)buf[iBflCnt++];
+                strDirectSoundFlag[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 8 + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < 8 + 1; iCharCnt++)
             {
-                strSoundUsageFlag[iUnused] = (char)buf[iBflCnt++];
+                strSoundUsageFlag[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 10 + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < 10 + 1; iCharCnt++)
             {
-                strFileSize[iUnused] = (char)buf[iBflCnt++];
+                strFileSize[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < YMD_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < YMD_MAX_COUNT + 1; iCharCnt++)
             {
-                strDispStartDate[iUnused] = (char)buf[iBflCnt++];
+                strDispStartDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < YMD_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < YMD_MAX_COUNT + 1; iCharCnt++)
             {
-                strDispEndDate[iUnused] = (char)buf[iBflCnt++];
+                strDispEndDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < YMD_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < YMD_MAX_COUNT + 1; iCharCnt++)
             {
-                strSaleStartDate[iUnused] = (char)buf[iBflCnt++];
+                strSaleStartDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < YMD_MAX_COUNT + 1; iUnused++)
+            for (iCharCnt = 0; iCharCnt < YMD_MAX_COUNT + 1; iCharCnt++)
             {
-                strSaleEndDate[iUnused] = (char)buf[iBflCnt++];
+                strSaleEndDate[iCharCnt] = (char)buf[iBflCnt++];
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < PATH_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < PATH_MAX_COUNT; iCharCnt++)
                 {
-                    strExePath[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strExePath[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < PATH_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < PATH_MAX_COUNT; iCharCnt++)
                 {
-                    strSaveFilePath[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strSaveFilePath[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < PATH_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < PATH_MAX_COUNT; iCharCnt++)
                 {
-                    strReadmePath[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strReadmePath[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < PATH_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < PATH_MAX_COUNT; iCharCnt++)
                 {
-                    strKiyakuPath[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strKiyakuPath[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < PATH_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < PATH_MAX_COUNT; iCharCnt++)
                 {
-                    strManualPath[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strManualPath[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < PATH_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < PATH_MAX_COUNT; iCharCnt++)
                 {
-                    strMusicDirectPath[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strMusicDirectPath[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < PATH_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < PATH_MAX_COUNT; iCharCnt++)
                 {
-                    strMsxRomPath[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strMsxRomPath[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
-            for (iUnused = 0; iUnused < TEMP_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < TEMP_MAX_COUNT; iCharCnt++)
             {
-                strTmp[iUnused] = (char)buf[iBflCnt++];
+                strTmp[iCharCnt] = (char)buf[iBflCnt++];
             }
 
             // Reads the four bytes of the first type value, written by getbyte.
@@ -576,45 +576,45 @@ namespace EGGNEXT_FW48
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < SENTENCE_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < SENTENCE_MAX_COUNT; iCharCnt++)
                 {
-                    strExeSentence[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strExeSentence[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < SENTENCE_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < SENTENCE_MAX_COUNT; iCharCnt++)
                 {
-                    strReadmeSentence[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strReadmeSentence[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < SENTENCE_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < SENTENCE_MAX_COUNT; iCharCnt++)
                 {
-                    strKiyakuSentence[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strKiyakuSentence[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < SENTENCE_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < SENTENCE_MAX_COUNT; iCharCnt++)
                 {
-                    strManualSentence[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strManualSentence[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
             for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
-                for (iUnused = 0; iUnused < SENTENCE_MAX_COUNT; iUnused++)
+                for (iCharCnt = 0; iCharCnt < SENTENCE_MAX_COUNT; iCharCnt++)
                 {
-                    strMusicDirectSentence[iLoopCnt][iUnused] = (char)buf[iBflCnt++];
+                    strMusicDirectSentence[iLoopCnt][iCharCnt] = (char)buf[iBflCnt++];
                 }
             }
 
-            for (iUnused = 0; iUnused < EXEFILE_MAX_COUNT; iUnused++)
+            for (iLoopCnt = 0; iLoopCnt < EXEFILE_MAX_COUNT; iLoopCnt++)
             {
                 int d311 = buf[iBflCnt++];
                 int d312 = buf[iBflCnt++];
@@ -622,22 +622,22 @@ namespace EGGNEXT_FW48
                 int d314 = buf[iBflCnt++];
                 // Builds each launch number from its 4-byte slot, the four little-endian bytes
                 // that getbyte writes.
-                bExeType[iUnused] = d311 + (d312 << 8) + (d313 << 16) + (d314 << 24);
+                bExeType[iLoopCnt] = d311 + (d312 << 8) + (d313 << 16) + (d314 << 24);
             }
 
-            for (iUnused = 0; iUnused < STATUS_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < STATUS_MAX_COUNT; iCharCnt++)
             {
-                strStatus[iUnused] = (char)buf[iBflCnt++];
+                strStatus[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < GAMECAPTURE_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < GAMECAPTURE_MAX_COUNT; iCharCnt++)
             {
-                strGameCapturePath[iUnused] = (char)buf[iBflCnt++];
+                strGameCapturePath[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < GAMESENTENCE_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < GAMESENTENCE_MAX_COUNT; iCharCnt++)
             {
-                strGameSentence[iUnused] = (char)buf[iBflCnt++];
+                strGameSentence[iCharCnt] = (char)buf[iBflCnt++];
             }
 
             int v1 = buf[iBflCnt++];
@@ -648,34 +648,34 @@ namespace EGGNEXT_FW48
             bFavorite = (buf[iBflCnt++] << 24) + (v3 << 16) + (v2 << 8) + v1;
 
             // コンテンツユーザID
-            for (iUnused = 0; iUnused < INJUSTICE_CONTENTS_USER_ID; iUnused++)
+            for (iCharCnt = 0; iCharCnt < INJUSTICE_CONTENTS_USER_ID; iCharCnt++)
             {
-                strInjusticeContentsUserId[iUnused] = (char)buf[iBflCnt++];
+                strInjusticeContentsUserId[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < TIME_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < TIME_MAX_COUNT; iCharCnt++)
             {
-                strPlayEnd[iUnused] = (char)buf[iBflCnt++];
+                strPlayEnd[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 4; iUnused++)
+            for (iCharCnt = 0; iCharCnt < 4; iCharCnt++)
             {
-                strRentalFlag[iUnused] = (char)buf[iBflCnt++];
+                strRentalFlag[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < 4; iUnused++)
+            for (iCharCnt = 0; iCharCnt < 4; iCharCnt++)
             {
-                strMatchFlag[iUnused] = (char)buf[iBflCnt++];
+                strMatchFlag[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < MATCH_USER_MAX; iUnused++)
+            for (iCharCnt = 0; iCharCnt < MATCH_USER_MAX; iCharCnt++)
             {
-                strMatchUser[iUnused] = (char)buf[iBflCnt++];
+                strMatchUser[iCharCnt] = (char)buf[iBflCnt++];
             }
 
-            for (iUnused = 0; iUnused < TIME_MAX_COUNT; iUnused++)
+            for (iCharCnt = 0; iCharCnt < TIME_MAX_COUNT; iCharCnt++)
             {
-                strServerTime[iUnused] = (char)buf[iBflCnt++];
+                strServerTime[iCharCnt] = (char)buf[iBflCnt++];
             }
             // 13588 for the current layout. Callers can use this to advance through several
             // entries packed back to back.

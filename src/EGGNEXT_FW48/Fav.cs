@@ -142,13 +142,13 @@ namespace EGGNEXT_FW48
                         bool isFile_png = System.IO.File.Exists(data_path_png);
                         bool isFile_bmp = System.IO.File.Exists(data_path_bmp);
 
-                        bool flg = false;
+                        bool inTerm = false;
                         // The offer window is half-open: it counts as running on the start day and
                         // stops counting on the end day itself. For example, start 20240101 and
                         // end 20240108 cover seven days, and on 20240108 the entry is no longer
                         // shown as on offer.
                         if(start_day <= today && today < end_day){
-                            flg = true;
+                            inTerm = true;
                         }
 
                         // The cover is looked for as a PNG first and then as a BMP. Both paths are
@@ -161,7 +161,7 @@ namespace EGGNEXT_FW48
                         {
                         
             this.Write(Resources.StringTable.GetString551());
-            if(flg){
+            if(inTerm){
             this.Write(Resources.StringTable.GetString552());
             }else{
             this.Write(Resources.StringTable.GetString553());
@@ -175,7 +175,7 @@ namespace EGGNEXT_FW48
             this.Write(Resources.StringTable.GetString556());
  }else if (isFile_bmp){ 
             this.Write(Resources.StringTable.GetString551());
-            if(flg){
+            if(inTerm){
             this.Write(Resources.StringTable.GetString552());
             }else{
             this.Write(Resources.StringTable.GetString553());
@@ -183,7 +183,7 @@ namespace EGGNEXT_FW48
             this.Write(Resources.StringTable.GetString554());
             this.Write(this.HtmlText(image_path_bmp));
             this.Write(Resources.StringTable.GetString557());
-if(flg){
+if(inTerm){
             this.Write(Resources.StringTable.GetString558());
             this.Write(this.HtmlText(FavData[i][10]));
             this.Write(Resources.StringTable.GetString38());
@@ -193,13 +193,13 @@ if(flg){
             this.Write(Resources.StringTable.GetString560());
  }else{  
             this.Write(Resources.StringTable.GetString551());
-            if(flg){
+            if(inTerm){
             this.Write(Resources.StringTable.GetString552());
             }else{
             this.Write(Resources.StringTable.GetString553());
             }
             this.Write(Resources.StringTable.GetString561());
-if(flg){
+if(inTerm){
             this.Write(Resources.StringTable.GetString562());
             this.Write(this.HtmlText(FavData[i][10]));
             this.Write(Resources.StringTable.GetString38());

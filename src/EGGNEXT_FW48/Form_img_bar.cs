@@ -46,9 +46,9 @@ namespace EGGNEXT_FW48
             this.imageWorker.RunWorkerAsync(this.regData);
         }
 
-        public void startDownload_image(List<List<string>> Mutable_Reg_Data)
+        public void startDownload_image(List<List<string>> regData)
         {
-            this.regData = Mutable_Reg_Data;
+            this.regData = regData;
             this.startButton.Enabled = false;
 
             // Repeats RunWorkerAsync until the worker reports busy.
