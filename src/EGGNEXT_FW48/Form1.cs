@@ -180,7 +180,7 @@ namespace EGGNEXT_FW48
         // 各部品への委譲
         public string ConvertPidToBootId(string pid) => navigationController.FindBootId(pid);
         public void DetectNullOrEmptyString(string value, string message) => navigationController.ShowMessage(value, message);
-        public string getFavoriteFromRegData() => navigationController.BuildImmutableRegSummary();
+        public string getFavoriteFromRegData() => navigationController.BuildFavoriteProductIds();
         public void changeTabColor(string url) => navigationController.HighlightNavButton(url);
         public void InitAllTabColor() => navigationController.ResetTabButtonColors();
         public void Form1_MouseDown(object sender, MouseEventArgs e) => navigationController.OnTitleBarMouseDown(sender, e);

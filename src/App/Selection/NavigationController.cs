@@ -186,10 +186,10 @@ namespace App.Selection
             MainForm.UpdateView();
         }
 
-        public string BuildImmutableRegSummary()
+        public string BuildFavoriteProductIds()
         {
-            string summary = Resources.StringTable.GetString5();
-            if (Form1.g_Immutable_Reg_Data == null) { return summary; }
+            string productIds = Resources.StringTable.GetString5();
+            if (Form1.g_Immutable_Reg_Data == null) { return productIds; }
             int count = Form1.g_Immutable_Reg_Data.Count();
             for (int i = 0; i < count; i++)
             {
@@ -198,10 +198,10 @@ namespace App.Selection
                 // returned.
                 if (Form1.g_Immutable_Reg_Data[i][7]==Resources.StringTable.GetString37())
                 {
-                    summary += Form1.g_Immutable_Reg_Data[i][10]+Resources.StringTable.GetString38();
+                    productIds += Form1.g_Immutable_Reg_Data[i][10]+Resources.StringTable.GetString38();
                 }
             }
-            return summary;
+            return productIds;
         }
 
         public void HighlightNavButton(string url)
