@@ -284,7 +284,7 @@ if(inTerm){
             this.Write(Resources.StringTable.GetString657());
             this.Write(this.HtmlText(FavData[i][0]));
             this.Write(Resources.StringTable.GetString658());
- }else if (start_day <= today && today < end_day ){ 
+ }else if (inTerm){ 
             this.Write(Resources.StringTable.GetString659());
  // When column 13 equals the string-table value, that value is omitted from the link. Any other
  // value is HTML-encoded and written into it.
